@@ -41,7 +41,8 @@ namespace MovieManager
 
             // The database file sits beside the executing assembly, so moving the executable
             // leaves the catalogue behind.
-            m_db = new LiteDatabase(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + DB_FILE, mapper);
+            // 入れ子で開けるよう共有モードで開く
+            m_db = new LiteDatabase(new ConnectionString { Filename = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + DB_FILE, Connection = ConnectionType.Shared }, mapper);
         }
         #region IDisposable Support
         /// <summary>
@@ -49,6 +50,7 @@ namespace MovieManager
         /// </summary>
         public void Dispose()
         {
+            m_db.Dispose();
         }
         #endregion
 

@@ -475,7 +475,7 @@ namespace MovieManager
         /// </summary>
         private void SaveApplicationSetting()
         { 
-
+            Properties.Settings.Default.Save();
         }
         /// <summary>
         /// save sort direction
@@ -622,6 +622,12 @@ namespace MovieManager
         /// <param name="e"></param>
         private void frmMain_Resize(object sender, EventArgs e)
         {
+            // 画面作成前(自動スケーリング中)のサイズで保存済みのサイズを上書きしない
+            if (!IsHandleCreated)
+            {
+                return;
+            }
+
             Properties.Settings.Default.MainFormWidth = this.Width;
             Properties.Settings.Default.MainFormHeight = this.Height;
             // Resize also fires while minimised, so the saved size can be the minimised one, which
@@ -891,9 +897,9 @@ namespace MovieManager
         /// <param name="e"></param>
         private void gvMovie_SelectionChanged(object sender, EventArgs e)
         {
-            // The tag window follows the selection only while it is open; a selection change with
-            // no selected row would fail at index 0.
-            if (m_frmModalTag == null || !m_frmModalTag.Visible)
+            // The tag window follows the selection only while it is open and a row is selected
+            // (rebinding the grid on a search clears the selection first).
+            if (m_frmModalTag == null || !m_frmModalTag.Visible || gvMovie.SelectedRows.Count == 0)
             {
                 return;
             }
