@@ -121,7 +121,7 @@ namespace MovieManager.Tests
         }
 
         [Fact]
-        public void SearchWord_DeletedEntryLeavesHistoryAndMainCombo()
+        public void SearchWord_DeletedEntryIsRemovedFromHistoryAndMainCombo()
         {
             using (DbAccess db = new DbAccess())
             {
