@@ -134,7 +134,7 @@ namespace MovieManager.Tests
         /// </summary>
         protected static void Click(object owner, string name)
         {
-            object item = owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            object item = Get<object>(owner, name);
             if (item is ToolStripItem menu)
             {
                 menu.PerformClick();
