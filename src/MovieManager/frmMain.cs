@@ -316,8 +316,13 @@ namespace MovieManager
                     //完全一致
                     if ( nResult == 0)
                     {
-                        // A matched path leaves the DB record as it is; RegistDate and CreateDate
-                        // from this scan are thrown away.
+                        // A matched path keeps the DB record; RegistDate and CreateDate from this
+                        // scan are thrown away, and only a not-found flag is cleared.
+                        if (lstMovieFromDB[DbIndex].ErrorType == AppConst.MOVIE_FILE_ERROR_NOT_FOUND)
+                        {
+                            lstMovieFromDB[DbIndex].ErrorType = null;
+                            dbaccess.UpdateMovieData(lstMovieFromDB[DbIndex]);
+                        }
                         FileIndex++;
                         DbIndex++;
                         continue;
@@ -336,7 +341,7 @@ namespace MovieManager
 
                     // A vanished file is only flagged, never deleted, so its play count, rank and
                     // tags stay in the DB. A flagged record that is found on disk again matches by
-                    // path and keeps its flag, because the match branch writes nothing.
+                    // path and the match branch clears its flag.
                     dbRec.ErrorType = AppConst.MOVIE_FILE_ERROR_NOT_FOUND;
 
                     //レコード更新
@@ -389,11 +394,11 @@ namespace MovieManager
                 }
 
                 movie.PlayCount++;
+                movie.LastPlayDate = DateTime.Now;
                 dbaccess.UpdateMovieData(movie);
 
-                // The grid gets the current time directly; LastPlayDate is not set on the record
-                // in this method.
-                selRow.Cells[(int)eCol.LastPlayDate].Value = DateTime.Now;
+                // The grid shows the same play date that is stored on the record.
+                selRow.Cells[(int)eCol.LastPlayDate].Value = movie.LastPlayDate;
                 selRow.Cells[(int)eCol.PlayCount].Value = movie.PlayCount;
             }
 

@@ -71,6 +71,13 @@ namespace MovieManager.Tests
             DataGridView gv = Get<DataGridView>(frm, "gvMovie");
             Assert.NotEqual(Color.LightGray, gv.Rows[0].DefaultCellStyle.BackColor);
             Assert.Equal(Color.LightGray, gv.Rows[1].DefaultCellStyle.BackColor);
+
+            MakeFile("b.avi");
+            WithModals(() => Click(frm, "リスト更新toolStripMenuItem"));
+            Click(frm, "btnSearch");
+
+            Assert.Equal(new[] { "", "" }, Column(frm, 10));
+            Assert.NotEqual(Color.LightGray, gv.Rows[1].DefaultCellStyle.BackColor);
         }
 
         [Fact]
@@ -163,6 +170,7 @@ namespace MovieManager.Tests
             using (DbAccess db = new DbAccess())
             {
                 Assert.Equal(1, db.GetMovie(id).PlayCount);
+                Assert.NotNull(db.GetMovie(id).LastPlayDate);
             }
             Assert.Equal(new[] { "1" }, Column(frm, 3));
         }
