@@ -104,6 +104,7 @@ namespace MovieManager
             // 
             // cmbSearchTag
             // 
+            this.cmbSearchTag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbSearchTag.FormattingEnabled = true;
             this.cmbSearchTag.Location = new System.Drawing.Point(120, 51);
             this.cmbSearchTag.Name = "cmbSearchTag";

@@ -219,6 +219,7 @@ namespace MovieManager
 
             //ファイルから読み込んだ動画リスト
             List<recMovie> lstMovieFromFile = new List<recMovie>();
+            HashSet<string> lstFilePath = new HashSet<string>();
 
             using (DbAccess dbaccess = new DbAccess())
             {
@@ -235,24 +236,32 @@ namespace MovieManager
                 //フォルダ内ファイル取得
                 foreach (recFolder f in lstFolder)
                 {
-                    // A folder path that no longer exists makes GetFiles throw, which is not
-                    // caught here and ends the whole scan before any DB update.
+                    // A folder path that no longer exists (deleted, or its drive not connected) is
+                    // skipped, so its files count as vanished and are flagged below.
                     DirectoryInfo di = new DirectoryInfo(f.FolderPath);
+                    if (!di.Exists)
+                    {
+                        continue;
+                    }
 
                     //拡張子ごとに検索
                     for (int i = 0; i < Extensions.Length; i++)
                     {
-                        // One GetFiles call per extension, so a file is listed twice if two
-                        // configured extensions both match its name; the merge then sees two equal
-                        // file paths, and the second copy is inserted as a new record. The pattern
-                        // is "*." plus the extension, so entries in the setting have no leading
-                        // dot.
+                        // One GetFiles call per extension, so a file that two configured
+                        // extensions both match is listed twice; only its first listing is kept.
+                        // The pattern is "*." plus the extension, so entries in the setting have
+                        // no leading dot.
                         FileInfo[] files 
                             = di.GetFiles("*." + Extensions[i],
                                 f.IsIncludeChildFolder ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
 
                         foreach (FileInfo fileNm in files)
                         {
+                            if (!lstFilePath.Add(fileNm.FullName))
+                            {
+                                continue;
+                            }
+
                             //ファイル情報保存
                             var fileInfo = new recMovie
                             {
@@ -627,16 +636,14 @@ namespace MovieManager
         /// <param name="e"></param>
         private void frmMain_Resize(object sender, EventArgs e)
         {
-            // 画面作成前(自動スケーリング中)のサイズで保存済みのサイズを上書きしない
-            if (!IsHandleCreated)
+            // 画面作成前(自動スケーリング中)と最小化中のサイズで保存済みのサイズを上書きしない
+            if (!IsHandleCreated || WindowState == FormWindowState.Minimized)
             {
                 return;
             }
 
             Properties.Settings.Default.MainFormWidth = this.Width;
             Properties.Settings.Default.MainFormHeight = this.Height;
-            // Resize also fires while minimised, so the saved size can be the minimised one, which
-            // the load check accepts when both values are positive.
             Properties.Settings.Default.Save();
         }
         /// <summary>
@@ -874,11 +881,14 @@ namespace MovieManager
                     tagList.Append(t.TagName + " ");
                 }
 
-                // Throws if the movie is not in the current grid, as FirstOrDefault returns null.
-                // Tags are joined with single spaces, for example "a b".
-                gvMovie.Rows.Cast<DataGridViewRow>()
-                    .FirstOrDefault(r => r.Cells[(int)eCol.ID].Value.ToString() == tagCtrl.MovieId.ToString())
-                    .Cells[(int)eCol.Tag].Value = tagList.ToString().Trim();
+                // The movie may be missing from the current grid after a search; then no row is
+                // changed. Tags are joined with single spaces, for example "a b".
+                DataGridViewRow gvRow = gvMovie.Rows.Cast<DataGridViewRow>()
+                    .FirstOrDefault(r => r.Cells[(int)eCol.ID].Value.ToString() == tagCtrl.MovieId.ToString());
+                if (gvRow != null)
+                {
+                    gvRow.Cells[(int)eCol.Tag].Value = tagList.ToString().Trim();
+                }
 
             }
         }

@@ -55,19 +55,23 @@ namespace MovieManager.Tests
             string vanished = MakeFile("b.avi");
             MakeFile("c.txt");
             MakeFile(Path.Combine("sub", "d.mp4"));
+            string removedFolder = Path.GetDirectoryName(MakeFile(Path.Combine("gone", "e.mp4")));
             using (DbAccess db = new DbAccess())
             {
-                db.InsertFolderData(new List<recFolder> { new recFolder { FolderPath = TempDir, IsIncludeChildFolder = false } });
+                db.InsertFolderData(new List<recFolder> {
+                    new recFolder { FolderPath = TempDir, IsIncludeChildFolder = false },
+                    new recFolder { FolderPath = removedFolder } });
             }
             frmMain frm = StartMain();
 
             Assert.Equal(new[] { "確認", "情報" }, WithModals(() => Click(frm, "リスト更新toolStripMenuItem")));
             File.Delete(vanished);
-            WithModals(() => Click(frm, "リスト更新toolStripMenuItem"));
+            Directory.Delete(removedFolder, true);
+            Assert.Equal(new[] { "確認", "情報" }, WithModals(() => Click(frm, "リスト更新toolStripMenuItem")));
             Click(frm, "btnSearch");
 
-            Assert.Equal(new[] { "a.mp4", "b.avi" }, Column(frm, 1));
-            Assert.Equal(new[] { "", "D" }, Column(frm, 10));
+            Assert.Equal(new[] { "a.mp4", "b.avi", "e.mp4" }, Column(frm, 1));
+            Assert.Equal(new[] { "", "D", "D" }, Column(frm, 10));
             DataGridView gv = Get<DataGridView>(frm, "gvMovie");
             Assert.NotEqual(Color.LightGray, gv.Rows[0].DefaultCellStyle.BackColor);
             Assert.Equal(Color.LightGray, gv.Rows[1].DefaultCellStyle.BackColor);
@@ -76,7 +80,7 @@ namespace MovieManager.Tests
             WithModals(() => Click(frm, "リスト更新toolStripMenuItem"));
             Click(frm, "btnSearch");
 
-            Assert.Equal(new[] { "", "" }, Column(frm, 10));
+            Assert.Equal(new[] { "", "", "D" }, Column(frm, 10));
             Assert.NotEqual(Color.LightGray, gv.Rows[1].DefaultCellStyle.BackColor);
         }
 
@@ -119,6 +123,20 @@ namespace MovieManager.Tests
             string[] files = expected.Split(' ');
             Assert.Equal(files, Column(frm, 1));
             Assert.Equal("件数：" + files.Length, Get<StatusStrip>(frm, "statusStrip").Items[0].Text);
+        }
+
+        [Fact]
+        public void Search_TagBoxTakesNoTextOutsideTheTagList()
+        {
+            AddMovie(MakeFile("a.mp4"), null, AddTag("Action"));
+            AddMovie(MakeFile("b.mp4"));
+            frmMain frm = StartMain();
+
+            Get<ComboBox>(frm, "cmbSearchTag").Text = "Act";
+            Click(frm, "btnSearch");
+
+            Assert.Equal("", Get<ComboBox>(frm, "cmbSearchTag").Text);
+            Assert.Equal(new[] { "a.mp4", "b.mp4" }, Column(frm, 1));
         }
 
         [Fact]
