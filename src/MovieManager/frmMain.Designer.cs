@@ -33,9 +33,9 @@ namespace MovieManager
             this.btnCreate = new System.Windows.Forms.Button();
             this.gbSearch = new System.Windows.Forms.GroupBox();
             this.cmbSearchTag = new System.Windows.Forms.ComboBox();
-            this.bllTag = new System.Windows.Forms.Label();
+            this.lblSearchTag = new System.Windows.Forms.Label();
             this.cmbSearchRank = new System.Windows.Forms.ComboBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblSearchRank = new System.Windows.Forms.Label();
             this.lblSearchText = new System.Windows.Forms.Label();
             this.cmbSearchText = new System.Windows.Forms.ComboBox();
             this.btnClear = new System.Windows.Forms.Button();
@@ -51,8 +51,8 @@ namespace MovieManager
             this.管理フォルダFToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.リスト更新toolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ヘルプHToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.バージョンVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.バージョンVToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.gvMovie = new System.Windows.Forms.DataGridView();
             this.btnLoad = new System.Windows.Forms.Button();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
@@ -88,9 +88,9 @@ namespace MovieManager
             // gbSearch
             // 
             this.gbSearch.Controls.Add(this.cmbSearchTag);
-            this.gbSearch.Controls.Add(this.bllTag);
+            this.gbSearch.Controls.Add(this.lblSearchTag);
             this.gbSearch.Controls.Add(this.cmbSearchRank);
-            this.gbSearch.Controls.Add(this.label1);
+            this.gbSearch.Controls.Add(this.lblSearchRank);
             this.gbSearch.Controls.Add(this.lblSearchText);
             this.gbSearch.Controls.Add(this.cmbSearchText);
             this.gbSearch.Controls.Add(this.btnClear);
@@ -111,14 +111,14 @@ namespace MovieManager
             this.cmbSearchTag.Size = new System.Drawing.Size(221, 21);
             this.cmbSearchTag.TabIndex = 3;
             // 
-            // bllTag
+            // lblSearchTag
             // 
-            this.bllTag.AutoSize = true;
-            this.bllTag.Location = new System.Drawing.Point(20, 54);
-            this.bllTag.Name = "bllTag";
-            this.bllTag.Size = new System.Drawing.Size(35, 14);
-            this.bllTag.TabIndex = 2;
-            this.bllTag.Text = "タグ：";
+            this.lblSearchTag.AutoSize = true;
+            this.lblSearchTag.Location = new System.Drawing.Point(20, 54);
+            this.lblSearchTag.Name = "lblSearchTag";
+            this.lblSearchTag.Size = new System.Drawing.Size(35, 14);
+            this.lblSearchTag.TabIndex = 2;
+            this.lblSearchTag.Text = "タグ：";
             // 
             // cmbSearchRank
             // 
@@ -135,14 +135,14 @@ namespace MovieManager
             this.cmbSearchRank.Size = new System.Drawing.Size(121, 21);
             this.cmbSearchRank.TabIndex = 5;
             // 
-            // label1
+            // lblSearchRank
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(20, 81);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(44, 14);
-            this.label1.TabIndex = 4;
-            this.label1.Text = "ランク：";
+            this.lblSearchRank.AutoSize = true;
+            this.lblSearchRank.Location = new System.Drawing.Point(20, 81);
+            this.lblSearchRank.Name = "lblSearchRank";
+            this.lblSearchRank.Size = new System.Drawing.Size(44, 14);
+            this.lblSearchRank.TabIndex = 4;
+            this.lblSearchRank.Text = "ランク：";
             // 
             // lblSearchText
             // 
@@ -187,7 +187,7 @@ namespace MovieManager
             this.menuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ファイルFToolStripMenuItem,
             this.設定SToolStripMenuItem,
-            this.バージョンVToolStripMenuItem});
+            this.ヘルプHToolStripMenuItem});
             this.menuMain.Location = new System.Drawing.Point(0, 0);
             this.menuMain.Name = "menuMain";
             this.menuMain.Size = new System.Drawing.Size(779, 27);
@@ -268,20 +268,20 @@ namespace MovieManager
             this.リスト更新toolStripMenuItem.Text = "リスト更新";
             this.リスト更新toolStripMenuItem.Click += new System.EventHandler(this.リスト更新toolStripMenuItem_Click);
             // 
+            // ヘルプHToolStripMenuItem
+            // 
+            this.ヘルプHToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.バージョンVToolStripMenuItem});
+            this.ヘルプHToolStripMenuItem.Name = "ヘルプHToolStripMenuItem";
+            this.ヘルプHToolStripMenuItem.Size = new System.Drawing.Size(73, 23);
+            this.ヘルプHToolStripMenuItem.Text = "ヘルプ(&H)";
+            // 
             // バージョンVToolStripMenuItem
             // 
-            this.バージョンVToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.バージョンVToolStripMenuItem1});
             this.バージョンVToolStripMenuItem.Name = "バージョンVToolStripMenuItem";
-            this.バージョンVToolStripMenuItem.Size = new System.Drawing.Size(73, 23);
-            this.バージョンVToolStripMenuItem.Text = "ヘルプ(&H)";
-            // 
-            // バージョンVToolStripMenuItem1
-            // 
-            this.バージョンVToolStripMenuItem1.Name = "バージョンVToolStripMenuItem1";
-            this.バージョンVToolStripMenuItem1.Size = new System.Drawing.Size(164, 24);
-            this.バージョンVToolStripMenuItem1.Text = "バージョン(&V)...";
-            this.バージョンVToolStripMenuItem1.Click += new System.EventHandler(this.バージョンVToolStripMenuItem1_Click);
+            this.バージョンVToolStripMenuItem.Size = new System.Drawing.Size(164, 24);
+            this.バージョンVToolStripMenuItem.Text = "バージョン(&V)...";
+            this.バージョンVToolStripMenuItem.Click += new System.EventHandler(this.バージョンVToolStripMenuItem_Click);
             // 
             // gvMovie
             // 
@@ -455,8 +455,8 @@ namespace MovieManager
         private System.Windows.Forms.ToolStripMenuItem タグ管理ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem 終了QToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ヘルプHToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem バージョンVToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem バージョンVToolStripMenuItem1;
         private System.Windows.Forms.Button btnLoad;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel tslblMovieCount;
@@ -473,7 +473,7 @@ namespace MovieManager
         private System.Windows.Forms.ToolStripMenuItem tsRank4;
         private System.Windows.Forms.ToolStripMenuItem tsRank5;
         private System.Windows.Forms.ComboBox cmbSearchRank;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblSearchRank;
         private System.Windows.Forms.ToolStripMenuItem tsRankNone;
         private System.Windows.Forms.ToolStripMenuItem エクスプローラで開くToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 設定SToolStripMenuItem;
@@ -483,6 +483,6 @@ namespace MovieManager
         private System.Windows.Forms.ToolStripMenuItem リスト更新toolStripMenuItem;
         private System.Windows.Forms.Button btnTag;
         private System.Windows.Forms.ComboBox cmbSearchTag;
-        private System.Windows.Forms.Label bllTag;
+        private System.Windows.Forms.Label lblSearchTag;
     }
 }

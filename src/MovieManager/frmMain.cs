@@ -898,7 +898,7 @@ namespace MovieManager
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void バージョンVToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void バージョンVToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (frmAbout frm = new frmAbout())
             {

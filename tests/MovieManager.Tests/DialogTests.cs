@@ -189,7 +189,7 @@ namespace MovieManager.Tests
             frmMain frm = StartMain();
             string product = null, version = null;
 
-            WithModals(() => Click(frm, "バージョンVToolStripMenuItem1"), dlg =>
+            WithModals(() => Click(frm, "バージョンVToolStripMenuItem"), dlg =>
             {
                 product = Get<Label>(dlg, "lblProductName").Text;
                 version = Get<Label>(dlg, "lblVersion").Text;
