@@ -156,8 +156,6 @@ namespace MovieManager
         /// <returns>動画情報</returns>
         public DbObject.recMovie GetMovie(int movieId)
         {
-            List<DbObject.recMovie> list = new List<DbObject.recMovie>();
-
             var movie = m_db.GetCollection<DbObject.recMovie>("movie").Include(x => x.Tags);   // 対象のコレクションを取得
             // Returns null when no movie has this id.
             var rtn = movie.FindById(movieId);
@@ -376,11 +374,11 @@ namespace MovieManager
         {
             List<DbObject.recSearch> list = new List<DbObject.recSearch>();
 
-            var folder = m_db.GetCollection<DbObject.recSearch>("search");   // 対象のコレクションを取得
+            var search = m_db.GetCollection<DbObject.recSearch>("search");   // 対象のコレクションを取得
             // The newest searches come first.
-            var folders = folder.FindAll().OrderByDescending(x => x.SearchDate);
+            var searches = search.FindAll().OrderByDescending(x => x.SearchDate);
 
-            foreach (var f in folders)
+            foreach (var f in searches)
             {
                 list.Add(f);
             }
@@ -394,26 +392,26 @@ namespace MovieManager
         /// <returns>登録結果</returns>
         public int InsertSearchData(DbObject.recSearch search)
         {
-            var searchs = m_db.GetCollection<DbObject.recSearch>("search");   // レコード追加対象のコレクションを取得
+            var searches = m_db.GetCollection<DbObject.recSearch>("search");   // レコード追加対象のコレクションを取得
 
             //検索ワードでインデックス作成
-            searchs.EnsureIndex(x => x.SearchWord, true);
+            searches.EnsureIndex(x => x.SearchWord, true);
 
             //検索ワードが未登録なら登録、登録済みなら検索日時と検索回数を更新
-            if (searchs.Count(x => x.SearchWord.Equals(search.SearchWord)) == 0)
+            if (searches.Count(x => x.SearchWord.Equals(search.SearchWord)) == 0)
             {
                 // A new search word returns the new document's id, not a count.
-                return searchs.Insert(search);
+                return searches.Insert(search);
             }
             else
             {
-                var tag = searchs.FindOne(x => x.SearchWord.Equals(search.SearchWord));
+                var stored = searches.FindOne(x => x.SearchWord.Equals(search.SearchWord));
 
                 // The stored date and count are updated here; the date and count of the passed-in
                 // search are not used.
-                tag.SearchDate = DateTime.Now;
-                tag.SearchCount = tag.SearchCount + 1;
-                if (!searchs.Update(tag))
+                stored.SearchDate = DateTime.Now;
+                stored.SearchCount = stored.SearchCount + 1;
+                if (!searches.Update(stored))
                 {
                     return 0;
                 }
@@ -431,9 +429,9 @@ namespace MovieManager
         {
             var rtn = false;
 
-            var folders = m_db.GetCollection<DbObject.recSearch>("search");   // 対象のコレクションを取得
+            var searches = m_db.GetCollection<DbObject.recSearch>("search");   // 対象のコレクションを取得
             // Returns false when the id is not found.
-            rtn = folders.Delete(id);
+            rtn = searches.Delete(id);
 
             return rtn;
         }
@@ -448,9 +446,9 @@ namespace MovieManager
         {
             List<DbObject.recTag> list = new List<DbObject.recTag>();
 
-            var folder = m_db.GetCollection<DbObject.recTag>("tag");   // 対象のコレクションを取得
+            var tag = m_db.GetCollection<DbObject.recTag>("tag");   // 対象のコレクションを取得
             // Tags are returned in TagName order.
-            var tags = folder.FindAll().OrderBy(x => x.TagName);
+            var tags = tag.FindAll().OrderBy(x => x.TagName);
 
             foreach (var f in tags)
             {
