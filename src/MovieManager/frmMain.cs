@@ -219,7 +219,7 @@ namespace MovieManager
 
             //ファイルから読み込んだ動画リスト
             List<recMovie> lstMovieFromFile = new List<recMovie>();
-            HashSet<string> lstFilePath = new HashSet<string>();
+            HashSet<string> setFilePath = new HashSet<string>();
 
             using (DbAccess dbaccess = new DbAccess())
             {
@@ -255,25 +255,25 @@ namespace MovieManager
                             = di.GetFiles("*." + Extensions[i],
                                 f.IsIncludeChildFolder ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
 
-                        foreach (FileInfo fileNm in files)
+                        foreach (FileInfo file in files)
                         {
-                            if (!lstFilePath.Add(fileNm.FullName))
+                            if (!setFilePath.Add(file.FullName))
                             {
                                 continue;
                             }
 
                             //ファイル情報保存
-                            var fileInfo = new recMovie
+                            var movie = new recMovie
                             {
-                                FileName = fileNm.Name,
-                                FilePath = fileNm.FullName,
+                                FileName = file.Name,
+                                FilePath = file.FullName,
                                 RegistDate = DateTime.Now,
-                                CreateDate = fileNm.CreationTime,
+                                CreateDate = file.CreationTime,
                                 Tags = null,
                                 FolderId = f.FolderId
                             };
 
-                            lstMovieFromFile.Add(fileInfo);
+                            lstMovieFromFile.Add(movie);
                         }
                     }
                 }
