@@ -148,7 +148,7 @@ namespace MovieManager.Tests
         /// <summary>
         /// グリッドの列の値を上から順に取得する
         /// </summary>
-        protected static string[] Column(frmMain frm, int col)
+        protected static string[] Column(frmMain frm, string col)
         {
             return Get<DataGridView>(frm, "gvMovie").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[col].Value.ToString()).ToArray();
         }

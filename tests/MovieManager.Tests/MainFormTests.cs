@@ -70,8 +70,8 @@ namespace MovieManager.Tests
             Assert.Equal(new[] { "確認", "情報" }, WithModals(() => Click(frm, "リスト更新toolStripMenuItem")));
             Click(frm, "btnSearch");
 
-            Assert.Equal(new[] { "a.mp4", "b.avi", "e.mp4" }, Column(frm, 1));
-            Assert.Equal(new[] { "", "D", "D" }, Column(frm, 10));
+            Assert.Equal(new[] { "a.mp4", "b.avi", "e.mp4" }, Column(frm, nameof(recMovie.FileName)));
+            Assert.Equal(new[] { "", "D", "D" }, Column(frm, nameof(recMovie.ErrorType)));
             DataGridView gv = Get<DataGridView>(frm, "gvMovie");
             Assert.NotEqual(Color.LightGray, gv.Rows[0].DefaultCellStyle.BackColor);
             Assert.Equal(Color.LightGray, gv.Rows[1].DefaultCellStyle.BackColor);
@@ -80,7 +80,7 @@ namespace MovieManager.Tests
             WithModals(() => Click(frm, "リスト更新toolStripMenuItem"));
             Click(frm, "btnSearch");
 
-            Assert.Equal(new[] { "", "", "D" }, Column(frm, 10));
+            Assert.Equal(new[] { "", "", "D" }, Column(frm, nameof(recMovie.ErrorType)));
             Assert.NotEqual(Color.LightGray, gv.Rows[1].DefaultCellStyle.BackColor);
         }
 
@@ -121,7 +121,7 @@ namespace MovieManager.Tests
             Click(frm, "btnSearch");
 
             string[] files = expected.Split(' ');
-            Assert.Equal(files, Column(frm, 1));
+            Assert.Equal(files, Column(frm, nameof(recMovie.FileName)));
             Assert.Equal("件数：" + files.Length, Get<StatusStrip>(frm, "statusStrip").Items[0].Text);
         }
 
@@ -136,7 +136,7 @@ namespace MovieManager.Tests
             Click(frm, "btnSearch");
 
             Assert.Equal("", Get<ComboBox>(frm, "cmbSearchTag").Text);
-            Assert.Equal(new[] { "a.mp4", "b.mp4" }, Column(frm, 1));
+            Assert.Equal(new[] { "a.mp4", "b.mp4" }, Column(frm, nameof(recMovie.FileName)));
         }
 
         [Fact]
@@ -157,7 +157,7 @@ namespace MovieManager.Tests
                 Assert.Equal("alpha", search.SearchWord);
                 Assert.Equal(2, search.SearchCount);
             }
-            Assert.Equal(new[] { "Action Drama" }, Column(frm, 9));
+            Assert.Equal(new[] { "Action Drama" }, Column(frm, nameof(recMovie.Tags)));
         }
 
         [Fact]
@@ -190,7 +190,7 @@ namespace MovieManager.Tests
                 Assert.Equal(1, db.GetMovie(id).PlayCount);
                 Assert.NotNull(db.GetMovie(id).LastPlayDate);
             }
-            Assert.Equal(new[] { "1" }, Column(frm, 3));
+            Assert.Equal(new[] { "1" }, Column(frm, nameof(recMovie.PlayCount)));
         }
 
         [Fact]
@@ -225,14 +225,14 @@ namespace MovieManager.Tests
             {
                 Assert.Equal("★★★☆☆", db.GetMovie(id).FavoriteRank);
             }
-            Assert.Equal(new[] { "★★★☆☆" }, Column(frm, 8));
+            Assert.Equal(new[] { "★★★☆☆" }, Column(frm, nameof(recMovie.FavoriteRank)));
 
             Click(frm, "tsRankNone");
             using (DbAccess db = new DbAccess())
             {
                 Assert.True(string.IsNullOrEmpty(db.GetMovie(id).FavoriteRank));
             }
-            Assert.Equal(new[] { "" }, Column(frm, 8));
+            Assert.Equal(new[] { "" }, Column(frm, nameof(recMovie.FavoriteRank)));
         }
 
         [Fact]
@@ -291,8 +291,8 @@ namespace MovieManager.Tests
             frmMain frm = StartMain();
             Click(frm, "btnSearch");
             DataGridView gv = Get<DataGridView>(frm, "gvMovie");
-            gv.Sort(gv.Columns[3], System.ComponentModel.ListSortDirection.Descending);
-            gv.Columns[1].Width = 222;
+            gv.Sort(gv.Columns[nameof(recMovie.PlayCount)], System.ComponentModel.ListSortDirection.Descending);
+            gv.Columns[nameof(recMovie.FileName)].Width = 222;
             frm.Close();
             Settings.Default.Reload();
 
@@ -301,10 +301,10 @@ namespace MovieManager.Tests
             Click(frm, "btnSearch");
 
             gv = Get<DataGridView>(frm, "gvMovie");
-            Assert.Equal(3, gv.SortedColumn.Index);
+            Assert.Equal(nameof(recMovie.PlayCount), gv.SortedColumn.Name);
             Assert.Equal(SortOrder.Descending, gv.SortOrder);
-            Assert.Equal(new[] { "a.mp4", "b.mp4" }, Column(frm, 1));
-            Assert.Equal(222, gv.Columns[1].Width);
+            Assert.Equal(new[] { "a.mp4", "b.mp4" }, Column(frm, nameof(recMovie.FileName)));
+            Assert.Equal(222, gv.Columns[nameof(recMovie.FileName)].Width);
         }
     }
 }

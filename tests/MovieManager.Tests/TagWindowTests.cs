@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 
+using MovieManager.DbObject;
 using MovieManager.UserCtrl;
 using Xunit;
 
@@ -34,14 +35,14 @@ namespace MovieManager.Tests
             {
                 Assert.Equal(new[] { "Action" }, db.GetMovie(id).Tags.Select(t => t.TagName));
             }
-            Assert.Equal(new[] { "Action", "" }, Column(frm, 9));
+            Assert.Equal(new[] { "Action", "" }, Column(frm, nameof(recMovie.Tags)));
 
             Click(tagCtrl, "btnDelete");
             using (DbAccess db = new DbAccess())
             {
                 Assert.Empty(db.GetMovie(id).Tags);
             }
-            Assert.Equal(new[] { "", "" }, Column(frm, 9));
+            Assert.Equal(new[] { "", "" }, Column(frm, nameof(recMovie.Tags)));
 
             gv.Rows[1].Selected = true;
             Assert.Equal("b.mp4", Get<Label>(window, "lblFileName").Text);
